@@ -1,0 +1,10 @@
+namespace LabeledTextBox {
+    public enum DataTypeRestriction {
+        /// <summary>
+        /// dtrNone has value zero, so it is the default.
+        /// </summary>
+        dtrNone,
+        dtrNaturalNumbers,
+        dtrDate
+    }
+}
