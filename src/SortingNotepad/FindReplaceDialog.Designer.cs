@@ -346,9 +346,7 @@ namespace SortingNotepad {
         private void FindReplaceDialog_Shown(object sender, EventArgs e) {
             this.ActiveControl = textFind;
 
-            btnFindNext.Enabled = (FindNextClick != null);
-            btnFindPrevious.Enabled = (FindPreviousClick != null);
-            btnReplaceAll.Enabled = (ReplaceAllClick != null);
+            text_TextChanged(sender, e);
         }
 
         /// <summary>
@@ -357,15 +355,11 @@ namespace SortingNotepad {
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void text_TextChanged(object sender, EventArgs e) {
-            // Enable or disable buttons based on min. 1 character TextToFind
-            // find next/previous depends only on string length
-            btnFindNext.Enabled = !string.IsNullOrEmpty(textFind.TextBoxText);
-            // Reuse find next function as base enable/disable source
-            btnFindPrevious.Enabled = btnFindNext.Enabled;
-            // replace all button is enabled depending always on find next button
-            btnReplaceAll.Enabled = btnFindNext.Enabled;
-
-            FindReplaceDialog_Shown(sender, e);
+            // A button is enabled only while its event has a handler and TextToFind has min. 1 character
+            bool textToFind = !string.IsNullOrEmpty(textFind.TextBoxText);
+            btnFindNext.Enabled = textToFind && (FindNextClick != null);
+            btnFindPrevious.Enabled = textToFind && (FindPreviousClick != null);
+            btnReplaceAll.Enabled = textToFind && (ReplaceAllClick != null);
         }
 
         /// <summary>

@@ -97,13 +97,14 @@ namespace SortingNotepad
         private ToolStripMenuItem englishToolStripMenuItem;
         private ToolStripMenuItem czechToolStripMenuItem;
         private Size lastFirstAndLastLines = new Size(-1, -1);
-        private FindReplaceDialog searchDialog = new FindReplaceDialog();
+        private FindReplaceDialog searchDialog;
 
         public MainWindow()
         {
             // The UI culture must be set before InitializeComponent so the resource manager loads
             // the localized texts. That is why a language change needs a restart.
             Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(Properties.Settings.Default.Language);
+            this.searchDialog = new FindReplaceDialog();
             this.InitializeComponent();
         }
 
@@ -135,7 +136,7 @@ namespace SortingNotepad
                 this.czechToolStripMenuItem.Checked = true;
             else
                 this.englishToolStripMenuItem.Checked = true;
-            this.lineNumbersToolStripMenuItem.Checked = this.lineNumbers.Visible;
+            this.lineNumbersToolStripMenuItem.Checked = this.lineNumbersToolStripMenuItem.Checked && !this.textBox.WordWrap;
             this.searchDialog.FindNextClick += new EventHandler(this.searchDialog_FindNextClick);
             this.searchDialog.FindPreviousClick += new EventHandler(this.searchDialog_FindPreviousClick);
             this.searchDialog.ReplaceAllClick += new EventHandler(this.searchDialog_ReplaceAllClick);
@@ -197,7 +198,7 @@ namespace SortingNotepad
         {
             if (this.fileName.Tag != null && !string.IsNullOrWhiteSpace(this.fileName.Tag as string))
             {
-                this.textBox.SaveFile(this.fileName.Tag as string, RichTextBoxStreamType.PlainText);
+                File.WriteAllText(this.fileName.Tag as string, this.textBox.Text);
                 this.statusOriginal();
             }
             else
@@ -312,14 +313,11 @@ namespace SortingNotepad
 
         /// <summary>
         /// Searching starts at the end of the current selection so the current match is skipped.
-        /// Success is detected only by SelectionStart moving, so a match at the same start counts
-        /// as not found.
+        /// Success is what Find returns.
         /// </summary>
         private void searchDialog_FindNextClick(object sender, EventArgs e)
         {
-            int selectionStart = this.textBox.SelectionStart;
-            this.textBox.Find(this.searchDialog.TextToFind, this.textBox.SelectionStart + this.textBox.SelectionLength, this.searchDialog.SearchOptions);
-            if (selectionStart == this.textBox.SelectionStart)
+            if (this.selectFound(this.textBox, this.textBox.Find(this.searchDialog.TextToFind, this.textBox.SelectionStart + this.textBox.SelectionLength, this.searchDialog.SearchOptions)) < 0)
                 this.notFoundMessage(Resources.Language.NotFoundNext);
             else
                 this.performConditionalReplace();
@@ -327,11 +325,9 @@ namespace SortingNotepad
 
         private void searchDialog_FindPreviousClick(object sender, EventArgs e)
         {
-            int selectionStart = this.textBox.SelectionStart;
             // A reverse search limited to the text before the selection start keeps the current
             // match from being found again. The end position never goes below 1.
-            this.textBox.Find(this.searchDialog.TextToFind, 0, this.textBox.SelectionStart > 1 ? this.textBox.SelectionStart - 1 : 1, this.searchDialog.SearchOptions | RichTextBoxFinds.Reverse);
-            if (selectionStart == this.textBox.SelectionStart)
+            if (this.selectFound(this.textBox, this.textBox.Find(this.searchDialog.TextToFind, 0, this.textBox.SelectionStart > 1 ? this.textBox.SelectionStart : 1, this.searchDialog.SearchOptions | RichTextBoxFinds.Reverse)) < 0)
                 this.notFoundMessage(Resources.Language.NotFoundPrevious);
             else
                 this.performConditionalReplace();
@@ -350,7 +346,7 @@ namespace SortingNotepad
             RichTextBox richTextBox = new RichTextBox();
             richTextBox.Text = ch.ToString() + this.textBox.Text;
             richTextBox.SelectionStart = 0;
-            richTextBox.Find(this.searchDialog.TextToFind, 0, this.textBox.SelectionStart - 1, this.searchDialog.SearchOptions);
+            this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, 0, this.searchDialog.SearchOptions));
             int index = 0;
             // When Find fails the selection stays put, SelectionStart equals index, and the loop
             // ends. Each success must land past the previous replacement to keep going.
@@ -362,12 +358,23 @@ namespace SortingNotepad
                 // that contains the search text is therefore not matched again.
                 richTextBox.SelectionStart = index;
                 richTextBox.SelectionLength = this.searchDialog.TextToReplace.Length;
-                richTextBox.Find(this.searchDialog.TextToFind, richTextBox.SelectionStart + richTextBox.SelectionLength, this.searchDialog.SearchOptions);
+                this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, richTextBox.SelectionStart + richTextBox.SelectionLength, this.searchDialog.SearchOptions));
             }
             // Drops the marker added in front of the copy before the result goes back to the
             // visible box.
             richTextBox.Text = richTextBox.Text.Substring(1);
             this.textBoxRememberChange(richTextBox.Text);
+        }
+
+        /// <summary>
+        /// Selects the match at the index that Find returned, as Mono's Find does not, and returns
+        /// the index.
+        /// </summary>
+        private int selectFound(RichTextBox richTextBox, int index)
+        {
+            if (index >= 0)
+                richTextBox.Select(index, this.searchDialog.TextToFind.Length);
+            return index;
         }
 
         private void findNextToolStripMenuItem_Click(object sender, EventArgs e)

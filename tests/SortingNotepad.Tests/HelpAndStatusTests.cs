@@ -1,0 +1,47 @@
+namespace SortingNotepad.Tests {
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Xunit;
+
+    public class HelpAndStatusTests : Notepad {
+        private static string message;
+
+        /// <summary>
+        /// Answers the next message box, keeping its text (Mono's message box holds it in a field).
+        /// </summary>
+        private static void AnswerMessage(DialogResult result) {
+            Answer(form => {
+                message = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                form.DialogResult = result;
+            });
+        }
+
+        [Fact]
+        public void AboutShowsProductVersionAndCopyright() {
+            AnswerMessage(DialogResult.OK);
+            Item("aboutToolStripMenuItem").PerformClick();
+            Assert.Equal("SortingNotepad 1.0.0.0\nCopyright © 2026 SortingNotepad developers", message);
+        }
+
+        [Fact]
+        public void OperationsDescriptionNoCopiesTheAddress() {
+            AnswerMessage(DialogResult.No);
+            Item("operationsDescriptionToolStripMenuItem").PerformClick();
+            Assert.StartsWith("The operations are described at http://wiki.example/operations/Home/", message);
+            Assert.Equal("http://wiki.example/operations/Home/", Clipboard.GetText());
+        }
+
+        [Fact]
+        public void StatusBarShowsRowAndColumnOrPosition() {
+            Type("ab\ncde");
+            Box.Select(5, 0);
+            Application.DoEvents();
+            Box.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { System.EventArgs.Empty });
+            Assert.Equal("Row: 2, Column: 3", Status("positionInfo").Text);
+            Assert.Equal("Changed", Status("status").Text);
+            Item("wordWrapToolStripMenuItem").PerformClick();
+            Box.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { System.EventArgs.Empty });
+            Assert.Equal("Position: 5", Status("positionInfo").Text);
+        }
+    }
+}

@@ -1,0 +1,121 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SortingNotepad.Tests {
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// The main window as Program creates it, with default settings, and a way to answer the
+    /// modal dialogs it opens.
+    /// </summary>
+    public abstract class Notepad : IDisposable {
+        protected readonly MainWindow Window;
+
+        protected Notepad() {
+            answers.Clear();
+            Properties.Settings.Default.Reset();
+            Window = new MainWindow();
+            Window.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose() {
+            Window.Dispose();
+        }
+
+        protected RichTextBox Box {
+            get { return Window.Controls.OfType<RichTextBox>().Single(); }
+        }
+
+        protected ToolStripItem Status(string name) {
+            return Window.Controls.OfType<StatusStrip>().Single().Items[name];
+        }
+
+        protected ToolStripMenuItem Item(string name) {
+            return Item(Window.MainMenuStrip.Items, name);
+        }
+
+        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name) {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>()) {
+                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
+                if (found != null) {
+                    return found;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Types text as the user would: at the caret, so that it is one change.
+        /// </summary>
+        protected void Type(string text) {
+            Box.SelectedText = text;
+            Application.DoEvents();
+        }
+
+        private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private static readonly Timer answering = new Timer { Interval = 100 };
+        private static Form answered;
+
+        static Notepad() {
+            answering.Tick += (sender, e) => {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (form != null && form != answered && answers.Count > 0) {
+                    answered = form;
+                    answers.Dequeue()(form);
+                }
+            };
+            answering.Start();
+        }
+
+        /// <summary>
+        /// Runs the answers, in turn, on the next modal forms that open.
+        /// </summary>
+        protected static void Answer(Action<Form> answer) {
+            answers.Enqueue(answer);
+        }
+
+        protected static void Answer(DialogResult result) {
+            Answer(form => form.DialogResult = result);
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with the path, as if typed into its file name box.
+        /// </summary>
+        protected static void AnswerFile(string path) {
+            Answer(form => {
+                Find<ComboBox>(form, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Answers the next prompt of the Operations menu with the text, then OK.
+        /// </summary>
+        protected static void AnswerPrompt(string text) {
+            Answer(form => {
+                Find<TextBox>(form, t => true).Text = text;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+        }
+
+        protected static T Find<T>(Control parent, Func<T, bool> match) where T : Control {
+            foreach (Control control in parent.Controls) {
+                T found = control as T;
+                if (found != null && match(found)) {
+                    return found;
+                }
+
+                found = Find(control, match);
+                if (found != null) {
+                    return found;
+                }
+            }
+
+            return null;
+        }
+    }
+}
