@@ -4,12 +4,12 @@ namespace SortingNotepad.Tests {
     using Xunit;
 
     public class HelpAndStatusTests : Notepad {
-        private static string message;
+        private string message;
 
         /// <summary>
         /// Answers the next message box, keeping its text (Mono's message box holds it in a field).
         /// </summary>
-        private static void AnswerMessage(DialogResult result) {
+        private void AnswerMessage(DialogResult result) {
             Answer(form => {
                 message = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 form.DialogResult = result;

@@ -14,7 +14,15 @@ namespace SortingNotepad.Tests {
         protected readonly MainWindow Window;
 
         protected Notepad() {
-            answers.Clear();
+            // Started here, as Mono runs a timer on the thread that starts it: the test's.
+            answering.Tick += (sender, e) => {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (form != null && form != answered && answers.Count > 0) {
+                    answered = form;
+                    answers.Dequeue()(form);
+                }
+            };
+            answering.Start();
             Properties.Settings.Default.Reset();
             Window = new MainWindow();
             Window.Show();
@@ -22,6 +30,7 @@ namespace SortingNotepad.Tests {
         }
 
         public void Dispose() {
+            answering.Dispose();
             Window.Dispose();
         }
 
@@ -56,36 +65,25 @@ namespace SortingNotepad.Tests {
             Application.DoEvents();
         }
 
-        private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        private static readonly Timer answering = new Timer { Interval = 100 };
-        private static Form answered;
-
-        static Notepad() {
-            answering.Tick += (sender, e) => {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (form != null && form != answered && answers.Count > 0) {
-                    answered = form;
-                    answers.Dequeue()(form);
-                }
-            };
-            answering.Start();
-        }
+        private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private readonly Timer answering = new Timer { Interval = 100 };
+        private Form answered;
 
         /// <summary>
         /// Runs the answers, in turn, on the next modal forms that open.
         /// </summary>
-        protected static void Answer(Action<Form> answer) {
+        protected void Answer(Action<Form> answer) {
             answers.Enqueue(answer);
         }
 
-        protected static void Answer(DialogResult result) {
+        protected void Answer(DialogResult result) {
             Answer(form => form.DialogResult = result);
         }
 
         /// <summary>
         /// Answers the next file dialog with the path, as if typed into its file name box.
         /// </summary>
-        protected static void AnswerFile(string path) {
+        protected void AnswerFile(string path) {
             Answer(form => {
                 Find<ComboBox>(form, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)form.AcceptButton).PerformClick();
@@ -95,7 +93,7 @@ namespace SortingNotepad.Tests {
         /// <summary>
         /// Answers the next prompt of the Operations menu with the text, then OK.
         /// </summary>
-        protected static void AnswerPrompt(string text) {
+        protected void AnswerPrompt(string text) {
             Answer(form => {
                 Find<TextBox>(form, t => true).Text = text;
                 ((Button)form.AcceptButton).PerformClick();
