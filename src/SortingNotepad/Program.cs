@@ -8,7 +8,6 @@ namespace SortingNotepad
         [STAThread]
         private static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new MainWindow());
         }
     }

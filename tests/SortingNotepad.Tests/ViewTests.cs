@@ -1,6 +1,7 @@
 namespace SortingNotepad.Tests {
     using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
     using Xunit;
 
@@ -57,9 +58,15 @@ namespace SortingNotepad.Tests {
         }
 
         [Fact]
-        public void RestoreTextSizeKeepsTheTextAndItsStatus() {
+        public void CtrlNumPad0RestoresTextSizeKeepingTheTextAndItsStatus() {
+            MethodInfo keyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+            int textSets = 0;
+            Box.TextChanged += (sender, e) => textSets++;
+            keyUp.Invoke(Box, new object[] { new KeyEventArgs(Keys.Control | Keys.NumPad0) });
+            Assert.True(textSets > 0);
+            Assert.Equal("Original", Status("status").Text);
             Type("kept");
-            Item("restoreTextSizeToolStripMenuItem").PerformClick();
+            keyUp.Invoke(Box, new object[] { new KeyEventArgs(Keys.Control | Keys.NumPad0) });
             Assert.Equal("kept", Box.Text);
             Assert.Equal("Changed", Status("status").Text);
         }
