@@ -1,5 +1,4 @@
 namespace LabeledTextBox {
-    using System;
     using System.ComponentModel;
     using System.Globalization;
     using System.Windows.Forms;
