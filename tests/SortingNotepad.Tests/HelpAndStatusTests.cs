@@ -33,14 +33,15 @@ namespace SortingNotepad.Tests {
 
         [Fact]
         public void StatusBarShowsRowAndColumnOrPosition() {
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             Type("ab\ncde");
             Box.Select(5, 0);
             Application.DoEvents();
-            Box.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { System.EventArgs.Empty });
+            click.Invoke(Box, new object[] { System.EventArgs.Empty });
             Assert.Equal("Row: 2, Column: 3", Status("positionInfo").Text);
             Assert.Equal("Changed", Status("status").Text);
             Item("wordWrapToolStripMenuItem").PerformClick();
-            Box.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { System.EventArgs.Empty });
+            click.Invoke(Box, new object[] { System.EventArgs.Empty });
             Assert.Equal("Position: 5", Status("positionInfo").Text);
         }
     }
