@@ -775,11 +775,11 @@ namespace SortingNotepad
                     }
                     catch (Exception ex)
                     {
-                        // If the shell cannot open the address directly, Explorer is asked to open
-                        // it. Other exceptions are rethrown.
+                        // If the shell cannot open the address directly, Explorer (xdg-open on Unix)
+                        // is asked to open it. Other exceptions are rethrown.
                         if (ex is Win32Exception || ex is ObjectDisposedException || ex is FileNotFoundException)
                         {
-                            Process.Start("Explorer.exe", "http://wiki.example/operations/Home/");
+                            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "Explorer.exe", "http://wiki.example/operations/Home/");
                             break;
                         }
                         throw;

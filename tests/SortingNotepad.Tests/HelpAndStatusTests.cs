@@ -1,5 +1,9 @@
 namespace SortingNotepad.Tests {
+    using System;
+    using System.Diagnostics;
+    using System.IO;
     using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
     using Xunit;
 
@@ -29,6 +33,22 @@ namespace SortingNotepad.Tests {
             Item("operationsDescriptionToolStripMenuItem").PerformClick();
             Assert.StartsWith("The operations are described at http://wiki.example/operations/Home/", message);
             Assert.Equal("http://wiki.example/operations/Home/", Clipboard.GetText());
+        }
+
+        [Fact]
+        public void OperationsDescriptionYesOpensTheAddress() {
+            string script = Path.GetTempFileName(), opened = script + ".opened";
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > $0.part && mv $0.part " + opened + "\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", script);
+            AnswerMessage(DialogResult.Yes);
+            Item("operationsDescriptionToolStripMenuItem").PerformClick();
+            for (int waited = 0; !File.Exists(opened) && waited < 100; waited++) {
+                Thread.Sleep(100);
+            }
+
+            Assert.Equal("http://wiki.example/operations/Home/\n", File.ReadAllText(opened));
+            Assert.False(Window.IsDisposed);
         }
 
         [Fact]
