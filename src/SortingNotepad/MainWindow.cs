@@ -113,6 +113,8 @@ namespace SortingNotepad
             // Clearing fires TextChanged, which marks the document changed. The status is reset
             // only afterwards, so this order matters.
             this.textBox.Clear();
+            this.fileName.Tag = (object) null;
+            this.fileName.Text = string.Empty;
             this.textBox_Click((object) null, (EventArgs) null);
             this.statusOriginal();
             this.status.ForeColor = SystemColors.ControlText;
@@ -336,9 +338,8 @@ namespace SortingNotepad
         /// <summary>
         /// Replace All runs on a hidden copy of the text, so the visible box gets the result as one
         /// change that a single Undo can revert. A marker character is put in front of the copy and
-        /// cut off again at the end. A match at the very start of the text then sits at 1, not 0,
-        /// and the loop test "index &lt; SelectionStart" can see it. The marker is picked to differ
-        /// from the first searched character, so the marker can never start a match itself.
+        /// cut off again at the end. The marker is picked to differ from the first searched
+        /// character, so the marker can never start a match itself.
         /// </summary>
         private void searchDialog_ReplaceAllClick(object sender, EventArgs e)
         {
@@ -346,11 +347,10 @@ namespace SortingNotepad
             RichTextBox richTextBox = new RichTextBox();
             richTextBox.Text = ch.ToString() + this.textBox.Text;
             richTextBox.SelectionStart = 0;
-            this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, 0, this.searchDialog.SearchOptions));
-            int index = 0;
-            // When Find fails the selection stays put, SelectionStart equals index, and the loop
-            // ends. Each success must land past the previous replacement to keep going.
-            while (index < richTextBox.SelectionStart)
+            int index = this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, 0, this.searchDialog.SearchOptions));
+            // The loop ends when Find fails. A match may start right where the previous
+            // replacement ends, even at the same index when the replacement is empty.
+            while (index >= 0)
             {
                 index = richTextBox.SelectionStart;
                 richTextBox.SelectedText = this.searchDialog.TextToReplace;
@@ -358,7 +358,7 @@ namespace SortingNotepad
                 // that contains the search text is therefore not matched again.
                 richTextBox.SelectionStart = index;
                 richTextBox.SelectionLength = this.searchDialog.TextToReplace.Length;
-                this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, richTextBox.SelectionStart + richTextBox.SelectionLength, this.searchDialog.SearchOptions));
+                index = this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, richTextBox.SelectionStart + richTextBox.SelectionLength, this.searchDialog.SearchOptions));
             }
             // Drops the marker added in front of the copy before the result goes back to the
             // visible box.
@@ -923,8 +923,8 @@ namespace SortingNotepad
         }
 
         /// <summary>
-        /// Returns false only when the user cancels. Yes saves first, and No or any other answer
-        /// lets the caller go on and drop the changes.
+        /// Returns false when the user cancels, or answers Yes and then cancels Save As. Yes saves
+        /// first, and No or any other answer lets the caller go on and drop the changes.
         /// </summary>
         private bool textChangesInCurrentDocument()
         {
@@ -937,7 +937,7 @@ namespace SortingNotepad
                         return false;
                     case DialogResult.Yes:
                         this.saveToolStripMenuItem.PerformClick();
-                        return true;
+                        return this.status.Text == Resources.Language.StatusOriginal;
                     case DialogResult.No:
                         return true;
                     default:

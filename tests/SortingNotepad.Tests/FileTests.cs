@@ -12,6 +12,11 @@ namespace SortingNotepad.Tests {
             Item("newToolStripMenuItem").PerformClick();
             Assert.Equal("draft", Box.Text);
 
+            Answer(DialogResult.Yes);
+            Answer(DialogResult.Cancel);
+            Item("newToolStripMenuItem").PerformClick();
+            Assert.Equal("draft", Box.Text);
+
             Answer(DialogResult.No);
             Item("newToolStripMenuItem").PerformClick();
             Assert.Equal("", Box.Text);
@@ -29,6 +34,10 @@ namespace SortingNotepad.Tests {
             Item("saveToolStripMenuItem").PerformClick();
 
             Item("newToolStripMenuItem").PerformClick();
+            Type("other");
+            Answer(DialogResult.Cancel);
+            Item("saveToolStripMenuItem").PerformClick();
+            Answer(DialogResult.No);
             AnswerFile(path);
             Item("openToolStripMenuItem").PerformClick();
             Assert.Equal("Příliš žluťoučký kůň\núpěl ďábelské ódy\nnový řádek", Box.Text);

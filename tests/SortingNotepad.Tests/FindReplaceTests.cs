@@ -95,6 +95,12 @@ namespace SortingNotepad.Tests {
             Assert.Equal("a cat dog a cat a cat", Box.Text);
             Item("undoToolStripMenuItem").PerformClick();
             Assert.Equal("cat dog cat cat", Box.Text);
+
+            Box.Select(0, 0);
+            Type("cat");
+            Dialog.TextToReplace = "";
+            Click("btnReplaceAll");
+            Assert.Equal(" dog  ", Box.Text);
         }
 
         [Fact]

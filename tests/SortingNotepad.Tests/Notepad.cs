@@ -70,9 +70,11 @@ namespace SortingNotepad.Tests {
         private Form answered;
 
         /// <summary>
-        /// Runs the answers, in turn, on the next modal forms that open.
+        /// Runs the answers, in turn, on the next modal forms that open. Mono reuses a file
+        /// dialog's form, so a form answered before may be answered again.
         /// </summary>
         protected void Answer(Action<Form> answer) {
+            answered = null;
             answers.Enqueue(answer);
         }
 
