@@ -352,7 +352,6 @@ namespace SortingNotepad
             // replacement ends, even at the same index when the replacement is empty.
             while (index >= 0)
             {
-                index = richTextBox.SelectionStart;
                 richTextBox.SelectedText = this.searchDialog.TextToReplace;
                 // The inserted text is reselected so the next Find starts after it. A replacement
                 // that contains the search text is therefore not matched again.
