@@ -113,9 +113,9 @@ namespace SortingNotepad
             // Clearing fires TextChanged, which marks the document changed. The status is reset
             // only afterwards, so this order matters.
             this.textBox.Clear();
-            this.fileName.Tag = (object) null;
+            this.fileName.Tag = null;
             this.fileName.Text = string.Empty;
-            this.textBox_Click((object) null, (EventArgs) null);
+            this.textBox_Click(null, null);
             this.statusOriginal();
             this.status.ForeColor = SystemColors.ControlText;
         }
@@ -144,14 +144,14 @@ namespace SortingNotepad
             this.searchDialog.ReplaceAllClick += new EventHandler(this.searchDialog_ReplaceAllClick);
             // Showing or hiding the search dialog refreshes the Edit menu state.
             this.searchDialog.VisibleChanged += new EventHandler(this.editToolStripMenuItem_DropDownOpened);
-            this.searchDialog.Owner = (Form) this;
+            this.searchDialog.Owner = this;
             this.operationsToolStripMenuItem_DropDownOpened(sender, e);
             this.editToolStripMenuItem_DropDownOpened(sender, e);
             this.prepareNewEmpty();
             // A file is opened at start only when exactly one argument is given and it names an
             // existing file.
             string[] commandLineArgs = Environment.GetCommandLineArgs();
-            if (commandLineArgs.Count<string>() != 2 || !File.Exists(commandLineArgs[1]))
+            if (commandLineArgs.Length != 2 || !File.Exists(commandLineArgs[1]))
                 return;
             this.openFile(commandLineArgs[1]);
         }
@@ -218,7 +218,7 @@ namespace SortingNotepad
         private void printToolStripMenuItem_Click(object sender, EventArgs e)
         {
             PrintPreviewRichTextBox.RichTextBoxDocument textBoxDocument = new PrintPreviewRichTextBox.RichTextBoxDocument(this.textBox);
-            this.printDialog.Document = (System.Drawing.Printing.PrintDocument) textBoxDocument;
+            this.printDialog.Document = textBoxDocument;
             if (this.printDialog.ShowDialog() != DialogResult.OK)
                 return;
             textBoxDocument.Print();
@@ -415,7 +415,7 @@ namespace SortingNotepad
         /// </summary>
         private void operationsToolStripMenuItem_DropDownOpened(object sender, EventArgs e)
         {
-            this.sortLinesToolStripMenuItem.Enabled = this.textBox.Lines.Count<string>() > 1;
+            this.sortLinesToolStripMenuItem.Enabled = this.textBox.Lines.Length > 1;
             this.revertLinesToolStripMenuItem.Enabled = this.sortLinesToolStripMenuItem.Enabled;
             this.collapsLinesToolStripMenuItem.Enabled = this.sortLinesToolStripMenuItem.Enabled;
             this.sortGroupsToolStripMenuItem.Enabled = this.sortLinesToolStripMenuItem.Enabled;
@@ -444,12 +444,12 @@ namespace SortingNotepad
         /// </summary>
         private void sortOrReverseLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            List<string> list = new List<string>((IEnumerable<string>) this.textBox.Lines);
+            List<string> list = new List<string>(this.textBox.Lines);
             if (sender == this.sortLinesToolStripMenuItem)
                 list.Sort();
             else
                 list.Reverse();
-            this.textBoxRememberChange(string.Join("\n", (IEnumerable<string>) list));
+            this.textBoxRememberChange(string.Join("\n", list));
         }
 
         private void sortOrReverseGroupsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -461,12 +461,12 @@ namespace SortingNotepad
             // split by "\n" only. Groups are split on the separator and rejoined with it.
             text = text.Replace("\r", string.Empty);
             string[] strArray = this.textBox.Text.Split(new string[1]{ text }, StringSplitOptions.None);
-            List<string> list = new List<string>((IEnumerable<string>) strArray);
+            List<string> list = new List<string>(strArray);
             if (sender == this.sortGroupsToolStripMenuItem)
                 list.Sort();
             else
                 list.Reverse();
-            this.textBoxRememberChange(string.Join(text, (IEnumerable<string>) list));
+            this.textBoxRememberChange(string.Join(text, list));
         }
 
         /// <summary>
@@ -518,7 +518,7 @@ namespace SortingNotepad
                 list.Add(text.Substring(0, count));
                 text = text.Substring(count);
             }
-            this.textBoxRememberChange(string.Join("\n", (IEnumerable<string>) list));
+            this.textBoxRememberChange(string.Join("\n", list));
         }
 
         /// <summary>
@@ -527,11 +527,11 @@ namespace SortingNotepad
         /// </summary>
         private void invertCaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            char[] chArray = this.textBox.Text.ToArray<char>();
-            Parallel.For(0, chArray.Length, (Action<int>) (index => {
+            char[] chArray = this.textBox.Text.ToCharArray();
+            Parallel.For(0, chArray.Length, index => {
                 char c = chArray[index];
                 chArray[index] = Char.IsLower(c) ? char.ToUpperInvariant(c) : char.ToLowerInvariant(c);
-            }));
+            });
             this.textBoxRememberChange(new string(chArray));
         }
 
@@ -547,14 +547,14 @@ namespace SortingNotepad
 
         private void firstLetterCapitalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            char[] chArray = this.textBox.Text.ToArray<char>();
-            Parallel.For(0, chArray.Length, (Action<int>) (index => {
+            char[] chArray = this.textBox.Text.ToCharArray();
+            Parallel.For(0, chArray.Length, index => {
                 // The neighbour read can race with its own uppercasing. Uppercasing keeps a letter
                 // a letter, so the test does not depend on iteration order.
                 if (index != 0 && char.IsLetter(chArray[index - 1]) || !char.IsLetter(chArray[index]))
                     return;
                 chArray[index] = char.ToUpperInvariant(chArray[index]);
-            }));
+            });
             this.textBoxRememberChange(new string(chArray));
         }
 
@@ -565,10 +565,10 @@ namespace SortingNotepad
         private void firstLetterOnLineCapitalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string[] lines = this.textBox.Lines;
-            Parallel.For(0, this.textBox.Lines.Count<string>(), (Action<int>) (index => {
-                char[] charArray = lines[index].ToArray();
+            Parallel.For(0, this.textBox.Lines.Length, index => {
+                char[] charArray = lines[index].ToCharArray();
                 bool flag = false;
-                for (int index1 = 0; index1 < charArray.Count<char>(); ++index1)
+                for (int index1 = 0; index1 < charArray.Length; ++index1)
                 {
                     if (char.IsLetter(charArray[index1]))
                     {
@@ -580,7 +580,7 @@ namespace SortingNotepad
                 if (!flag)
                     return;
                 lines[index] = new string(charArray);
-            }));
+            });
             this.textBoxRememberChange(string.Join("\n", lines));
         }
 
@@ -592,18 +592,18 @@ namespace SortingNotepad
         /// </summary>
         private void createCamelCaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            char[] chArray = this.textBox.Text.ToArray<char>();
+            char[] chArray = this.textBox.Text.ToCharArray();
             // Iterations read chArray[index - 1] while another may be rewriting it. Case changes
             // keep letters as letters, and whitespace and the marker are both non-letters, so
             // IsLetter gives the same answer whatever order the work runs in.
-            Parallel.For(0, chArray.Length, (Action<int>) (index => {
+            Parallel.For(0, chArray.Length, index => {
                 if (char.IsWhiteSpace(chArray[index]) && chArray[index] != 10)
                     chArray[index] = '\x25A0';
                 else if (index == 0 || !char.IsLetter(chArray[index - 1]))
                     chArray[index] = !Char.IsLetter(chArray[index]) ? char.ToLowerInvariant(chArray[index]) : char.ToUpperInvariant(chArray[index]);
                 else
                     chArray[index] = char.ToLowerInvariant(chArray[index]);
-            }));
+            });
             this.textBoxRememberChange(new string(chArray).Replace("\x25A0", ""));
         }
 
@@ -613,7 +613,7 @@ namespace SortingNotepad
         /// </summary>
         private void decodeCamelCaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            char[] chArray = this.textBox.Text.ToArray<char>();
+            char[] chArray = this.textBox.Text.ToCharArray();
             List<int> intList = new List<int>();
             for (int index = 0; index < chArray.Length; ++index)
             {
@@ -652,12 +652,12 @@ namespace SortingNotepad
 
         private void removeEmptyLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines((IsLineCorrect) (line => !string.IsNullOrEmpty(line)))));
+            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines(line => !string.IsNullOrEmpty(line))));
         }
 
         private void removeLinesWithWhitespacesOnlyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines((IsLineCorrect) (line => !string.IsNullOrWhiteSpace(line)))));
+            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines(line => !string.IsNullOrWhiteSpace(line))));
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace SortingNotepad
         /// </summary>
         private void removeLinesWithoutLettersOrNumericsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines((IsLineCorrect) (line =>
+            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines(line =>
             {
                 foreach (char c in line)
                 {
@@ -674,7 +674,7 @@ namespace SortingNotepad
                         return true;
                 }
                 return false;
-            }))));
+            })));
         }
 
         /// <summary>
@@ -683,7 +683,7 @@ namespace SortingNotepad
         /// </summary>
         private void removeLinesContainingNonletterOrNonnumericToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines((IsLineCorrect) (line =>
+            this.textBoxRememberChange(string.Join("\n", this.processTextBoxLines(line =>
             {
                 foreach (char c in line)
                 {
@@ -691,7 +691,7 @@ namespace SortingNotepad
                         return false;
                 }
                 return true;
-            }))));
+            })));
         }
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace SortingNotepad
             if (!flag1 || !flag2)
                 return;
             string[] lines = this.textBox.Lines;
-            Parallel.For(0, lines.Count<string>(), (Action<int>) (index => lines[index] = prefix + lines[index] + postfix));
+            Parallel.For(0, lines.Length, index => lines[index] = prefix + lines[index] + postfix);
             this.textBoxRememberChange(string.Join("\n", lines));
         }
 
@@ -760,7 +760,7 @@ namespace SortingNotepad
         private void operationsDescriptionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.AppendFormat(Resources.Language.OperationsDescription, (object) "http://wiki.example/operations/Home/");
+            stringBuilder.AppendFormat(Resources.Language.OperationsDescription, "http://wiki.example/operations/Home/");
             // Yes opens the help page, No copies its address to the clipboard, and Cancel does
             // nothing.
             DialogResult dialogResult = MessageBox.Show(stringBuilder.ToString(), Resources.Language.OperaionsDescriptionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
@@ -802,11 +802,11 @@ namespace SortingNotepad
                 int firstIndex = this.textBox.SelectionStart;
                 int num1 = this.textBox.GetLineFromCharIndex(firstIndex) + 1;
                 int num2 = this.textBox.SelectionStart - this.textBox.GetFirstCharIndexOfCurrentLine() + 1;
-                this.positionInfo.Text = Resources.Language.Row + ": " + (object) num1 + ", " + Resources.Language.Column + ": " + (object) num2;
+                this.positionInfo.Text = Resources.Language.Row + ": " + num1 + ", " + Resources.Language.Column + ": " + num2;
                 this.updateLineNumbers();
             }
             else
-                this.positionInfo.Text = Resources.Language.Position + ": " + (object) this.textBox.SelectionStart;
+                this.positionInfo.Text = Resources.Language.Position + ": " + this.textBox.SelectionStart;
         }
 
         /// <summary>
@@ -817,7 +817,7 @@ namespace SortingNotepad
             if (e.Control && !e.Alt && (!e.Shift && e.KeyCode == Keys.NumPad0))
                 this.restoreTextSizeToolStripMenuItem.PerformClick();
             else
-                this.textBox_Click(sender, (EventArgs) e);
+                this.textBox_Click(sender, e);
         }
 
         private void textBox_TextChanged(object sender, EventArgs e)
@@ -866,7 +866,7 @@ namespace SortingNotepad
                 this.lineNumbers.Text = stringBuilder.ToString();
             // Width is sized for the largest line number in the document, so the gutter does not
             // jump while scrolling.
-            this.lineNumbers.Width = TextRenderer.MeasureText((this.textBox.Lines.Count<string>() + 1).ToString(), this.lineNumbers.Font).Width;
+            this.lineNumbers.Width = TextRenderer.MeasureText((this.textBox.Lines.Length + 1).ToString(), this.lineNumbers.Font).Width;
         }
 
         private void textBox_VScroll(object sender, EventArgs e)
@@ -956,7 +956,7 @@ namespace SortingNotepad
         /// </summary>
         private void fillFileName(string fullpath)
         {
-            this.fileName.Tag = (object) fullpath;
+            this.fileName.Tag = fullpath;
             this.fileName.Text = Resources.Language.File + ": " + new FileInfo(fullpath).Name;
         }
 
