@@ -343,9 +343,9 @@ namespace SortingNotepad
         /// </summary>
         private void searchDialog_ReplaceAllClick(object sender, EventArgs e)
         {
-            char ch = this.searchDialog.TextToFind[0] == '\x25A0' ? '˙' : '\x25A0';
+            char marker = this.searchDialog.TextToFind[0] == '\x25A0' ? '˙' : '\x25A0';
             RichTextBox richTextBox = new RichTextBox();
-            richTextBox.Text = ch.ToString() + this.textBox.Text;
+            richTextBox.Text = marker.ToString() + this.textBox.Text;
             richTextBox.SelectionStart = 0;
             int index = this.selectFound(richTextBox, richTextBox.Find(this.searchDialog.TextToFind, 0, this.searchDialog.SearchOptions));
             // The loop ends when Find fails. A match may start right where the previous
@@ -460,8 +460,8 @@ namespace SortingNotepad
             // Carriage returns are stripped from the separator because the box's text holds lines
             // split by "\n" only. Groups are split on the separator and rejoined with it.
             text = text.Replace("\r", string.Empty);
-            string[] strArray = this.textBox.Text.Split(new string[1]{ text }, StringSplitOptions.None);
-            List<string> list = new List<string>(strArray);
+            string[] groups = this.textBox.Text.Split(new string[1]{ text }, StringSplitOptions.None);
+            List<string> list = new List<string>(groups);
             if (sender == this.sortGroupsToolStripMenuItem)
                 list.Sort();
             else
@@ -567,17 +567,17 @@ namespace SortingNotepad
             string[] lines = this.textBox.Lines;
             Parallel.For(0, this.textBox.Lines.Length, index => {
                 char[] charArray = lines[index].ToCharArray();
-                bool flag = false;
-                for (int index1 = 0; index1 < charArray.Length; ++index1)
+                bool found = false;
+                for (int charIndex = 0; charIndex < charArray.Length; ++charIndex)
                 {
-                    if (char.IsLetter(charArray[index1]))
+                    if (char.IsLetter(charArray[charIndex]))
                     {
-                        charArray[index1] = char.ToUpperInvariant(charArray[index1]);
-                        flag = true;
+                        charArray[charIndex] = char.ToUpperInvariant(charArray[charIndex]);
+                        found = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!found)
                     return;
                 lines[index] = new string(charArray);
             });
@@ -614,13 +614,13 @@ namespace SortingNotepad
         private void decodeCamelCaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             char[] chArray = this.textBox.Text.ToCharArray();
-            List<int> intList = new List<int>();
+            List<int> spaceIndices = new List<int>();
             for (int index = 0; index < chArray.Length; ++index)
             {
                 if (char.IsUpper(chArray[index]))
                 {
                     if (index != 0 && !char.IsWhiteSpace(chArray[index - 1]))
-                        intList.Add(index);
+                        spaceIndices.Add(index);
                     chArray[index] = char.ToLowerInvariant(chArray[index]);
                 }
             }
@@ -628,8 +628,8 @@ namespace SortingNotepad
             stringBuilder.Append(chArray);
             // Spaces are inserted from the last index backwards so the earlier stored indices
             // still point at the right characters.
-            for (int index = intList.Count - 1; index >= 0; --index)
-                stringBuilder.Insert(intList[index], ' ');
+            for (int index = spaceIndices.Count - 1; index >= 0; --index)
+                stringBuilder.Insert(spaceIndices[index], ' ');
             this.textBoxRememberChange(stringBuilder.ToString());
         }
 
@@ -642,10 +642,10 @@ namespace SortingNotepad
                 throw new ArgumentNullException("conditionalFunction");
             string[] lines = this.textBox.Lines;
             List<string> list = new List<string>();
-            foreach (string lhs in lines)
+            foreach (string line in lines)
             {
-                if (conditionFunction(lhs))
-                    list.Add(lhs);
+                if (conditionFunction(line))
+                    list.Add(line);
             }
             return list.ToArray();
         }
@@ -703,9 +703,9 @@ namespace SortingNotepad
         {
             string prefix = string.Empty;
             string postfix = string.Empty;
-            bool flag1 = sender == this.postfixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPrefix, out prefix, string.Empty) == DialogResult.OK;
-            bool flag2 = sender == this.prefixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPostfix, out postfix, string.Empty) == DialogResult.OK;
-            if (!flag1 || !flag2)
+            bool prefixOk = sender == this.postfixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPrefix, out prefix, string.Empty) == DialogResult.OK;
+            bool postfixOk = sender == this.prefixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPostfix, out postfix, string.Empty) == DialogResult.OK;
+            if (!prefixOk || !postfixOk)
                 return;
             string[] lines = this.textBox.Lines;
             Parallel.For(0, lines.Length, index => lines[index] = prefix + lines[index] + postfix);
@@ -730,10 +730,10 @@ namespace SortingNotepad
             // The unchanged state is held only in the status label text. Capturing it before the
             // font change and restoring it afterwards keeps a font change alone from marking the
             // document changed.
-            bool flag = this.status.Text == Resources.Language.StatusOriginal;
+            bool unchanged = this.status.Text == Resources.Language.StatusOriginal;
             this.textBox.Font = this.fontDialog.Font;
             this.updateLineNumbers();
-            if (!flag)
+            if (!unchanged)
                 return;
             this.statusOriginal();
         }
@@ -743,11 +743,11 @@ namespace SortingNotepad
             // Reassigning the text resets the zoom. It also fires TextChanged, which marks the
             // document changed, so the unchanged state is put back if it held before.
             string text = this.textBox.Text;
-            bool flag = this.status.Text == Resources.Language.StatusOriginal;
+            bool unchanged = this.status.Text == Resources.Language.StatusOriginal;
             this.textBox.ResetText();
             this.textBox.Text = " ";
             this.textBox.Text = text;
-            if (!flag)
+            if (!unchanged)
                 return;
             this.statusOriginal();
         }
@@ -800,9 +800,9 @@ namespace SortingNotepad
             if (!this.textBox.WordWrap)
             {
                 int firstIndex = this.textBox.SelectionStart;
-                int num1 = this.textBox.GetLineFromCharIndex(firstIndex) + 1;
-                int num2 = this.textBox.SelectionStart - this.textBox.GetFirstCharIndexOfCurrentLine() + 1;
-                this.positionInfo.Text = Resources.Language.Row + ": " + num1 + ", " + Resources.Language.Column + ": " + num2;
+                int row = this.textBox.GetLineFromCharIndex(firstIndex) + 1;
+                int column = this.textBox.SelectionStart - this.textBox.GetFirstCharIndexOfCurrentLine() + 1;
+                this.positionInfo.Text = Resources.Language.Row + ": " + row + ", " + Resources.Language.Column + ": " + column;
                 this.updateLineNumbers();
             }
             else
@@ -845,23 +845,23 @@ namespace SortingNotepad
                 return;
             this.lineNumbers.Font = this.textBox.Font;
             Point pt = new Point(1, 1);
-            int index1 = this.textBox.GetCharIndexFromPosition(pt);
-            int lineFromCharIndex1 = this.textBox.GetLineFromCharIndex(index1);
+            int firstCharIndex = this.textBox.GetCharIndexFromPosition(pt);
+            int firstLine = this.textBox.GetLineFromCharIndex(firstCharIndex);
             pt.X = 0;
             // The bottom probe sits above the horizontal scrollbar when one is shown, so the last
             // line it finds is one that can really be seen.
             pt.Y = this.textBox.ClientRectangle.Height - (RichTextBoxExtensions.HScrollVisible(this.textBox) ? RichTextBoxExtensions.HScrollHeight(this.textBox) : 0);
-            int index2 = this.textBox.GetCharIndexFromPosition(pt);
-            int lineFromCharIndex2 = this.textBox.GetLineFromCharIndex(index2);
-            if (lineFromCharIndex1 == this.lastFirstAndLastLines.Width && lineFromCharIndex2 == this.lastFirstAndLastLines.Height)
+            int lastCharIndex = this.textBox.GetCharIndexFromPosition(pt);
+            int lastLine = this.textBox.GetLineFromCharIndex(lastCharIndex);
+            if (firstLine == this.lastFirstAndLastLines.Width && lastLine == this.lastFirstAndLastLines.Height)
                 return;
-            this.lastFirstAndLastLines.Width = lineFromCharIndex1;
-            this.lastFirstAndLastLines.Height = lineFromCharIndex2;
+            this.lastFirstAndLastLines.Width = firstLine;
+            this.lastFirstAndLastLines.Height = lastLine;
             StringBuilder stringBuilder = new StringBuilder();
             // Runs one number past the last visible line, so a partly shown bottom line still gets
             // a number.
-            for (int index3 = lineFromCharIndex1; index3 <= lineFromCharIndex2 + 1; ++index3)
-                stringBuilder.AppendLine((index3 + 1).ToString());
+            for (int line = firstLine; line <= lastLine + 1; ++line)
+                stringBuilder.AppendLine((line + 1).ToString());
             if (!stringBuilder.ToString().Equals(this.lineNumbers.Text))
                 this.lineNumbers.Text = stringBuilder.ToString();
             // Width is sized for the largest line number in the document, so the gutter does not
