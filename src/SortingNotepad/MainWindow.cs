@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -455,7 +453,7 @@ namespace SortingNotepad
         private void sortOrReverseGroupsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string text;
-            if (SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.GroupsSortingReverting, out text, string.Empty) != DialogResult.OK)
+            if (SplitCollapseDialog.PerformDialog(Resources.Language.GroupsSortingReverting, out text, string.Empty) != DialogResult.OK)
                 return;
             // Carriage returns are stripped from the separator because the box's text holds lines
             // split by "\n" only. Groups are split on the separator and rejoined with it.
@@ -475,7 +473,7 @@ namespace SortingNotepad
         private void collapsLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string text;
-            if (SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.CollapseLines, out text, string.Empty) != DialogResult.OK)
+            if (SplitCollapseDialog.PerformDialog(Resources.Language.CollapseLines, out text, string.Empty) != DialogResult.OK)
                 return;
             this.textBoxRememberChange(string.Join(text, this.textBox.Lines));
         }
@@ -483,7 +481,7 @@ namespace SortingNotepad
         private void splitToLinesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string text;
-            if (SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SplitLines, out text, string.Empty) != DialogResult.OK)
+            if (SplitCollapseDialog.PerformDialog(Resources.Language.SplitLines, out text, string.Empty) != DialogResult.OK)
                 return;
             this.textBoxRememberChange(string.Join("\n", this.textBox.Text.Split(new string[1]
             {
@@ -494,7 +492,7 @@ namespace SortingNotepad
         private void makeLineEveryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int? result;
-            if (SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SplitLines, out result, 0) != DialogResult.OK || !result.HasValue)
+            if (SplitCollapseDialog.PerformDialog(Resources.Language.SplitLines, out result, 0) != DialogResult.OK || !result.HasValue)
                 return;
             if (result.Value < 1)
                 return;
@@ -703,8 +701,8 @@ namespace SortingNotepad
         {
             string prefix = string.Empty;
             string postfix = string.Empty;
-            bool prefixOk = sender == this.postfixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPrefix, out prefix, string.Empty) == DialogResult.OK;
-            bool postfixOk = sender == this.prefixByToolStripMenuItem || SortingNotepad.SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPostfix, out postfix, string.Empty) == DialogResult.OK;
+            bool prefixOk = sender == this.postfixByToolStripMenuItem || SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPrefix, out prefix, string.Empty) == DialogResult.OK;
+            bool postfixOk = sender == this.prefixByToolStripMenuItem || SplitCollapseDialog.PerformDialog(Resources.Language.SurroundByPostfix, out postfix, string.Empty) == DialogResult.OK;
             if (!prefixOk || !postfixOk)
                 return;
             string[] lines = this.textBox.Lines;
