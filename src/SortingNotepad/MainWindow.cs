@@ -595,7 +595,7 @@ namespace SortingNotepad
             // keep letters as letters, and whitespace and the marker are both non-letters, so
             // IsLetter gives the same answer whatever order the work runs in.
             Parallel.For(0, chArray.Length, index => {
-                if (char.IsWhiteSpace(chArray[index]) && chArray[index] != 10)
+                if (char.IsWhiteSpace(chArray[index]) && chArray[index] != '\n')
                     chArray[index] = '\x25A0';
                 else if (index == 0 || !char.IsLetter(chArray[index - 1]))
                     chArray[index] = !Char.IsLetter(chArray[index]) ? char.ToLowerInvariant(chArray[index]) : char.ToUpperInvariant(chArray[index]);
@@ -761,8 +761,7 @@ namespace SortingNotepad
             stringBuilder.AppendFormat(Resources.Language.OperationsDescription, "http://wiki.example/operations/Home/");
             // Yes opens the help page, No copies its address to the clipboard, and Cancel does
             // nothing.
-            DialogResult dialogResult = MessageBox.Show(stringBuilder.ToString(), Resources.Language.OperaionsDescriptionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
-            switch (dialogResult)
+            switch (MessageBox.Show(stringBuilder.ToString(), Resources.Language.OperaionsDescriptionTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3))
             {
                 case DialogResult.Yes:
                     try
@@ -812,7 +811,7 @@ namespace SortingNotepad
         /// </summary>
         private void textBox_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.Control && !e.Alt && (!e.Shift && e.KeyCode == Keys.NumPad0))
+            if (e.Control && !e.Alt && !e.Shift && e.KeyCode == Keys.NumPad0)
                 this.restoreTextSizeToolStripMenuItem.PerformClick();
             else
                 this.textBox_Click(sender, e);
@@ -927,8 +926,7 @@ namespace SortingNotepad
         {
             if (this.status.Text != Resources.Language.StatusOriginal)
             {
-                DialogResult dialogResult = this.changeOccuredDialog();
-                switch (dialogResult)
+                switch (this.changeOccuredDialog())
                 {
                     case DialogResult.Cancel:
                         return false;
