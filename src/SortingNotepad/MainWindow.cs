@@ -158,7 +158,7 @@ namespace SortingNotepad
         /// Closing is cancelled if the user cancels the save prompt. Settings are saved only when
         /// the window really closes.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = !this.textChangesInCurrentDocument();
             if (e.Cancel)
@@ -637,7 +637,7 @@ namespace SortingNotepad
         private string[] processTextBoxLines(IsLineCorrect conditionFunction)
         {
             if (conditionFunction == null)
-                throw new ArgumentNullException("conditionalFunction");
+                throw new ArgumentNullException(nameof(conditionFunction));
             string[] lines = this.textBox.Lines;
             List<string> list = new List<string>();
             foreach (string line in lines)
@@ -1382,7 +1382,7 @@ namespace SortingNotepad
             this.KeyPreview = true;
             this.MainMenuStrip = this.menuStrip;
             this.Name = nameof (MainWindow);
-            this.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new FormClosingEventHandler(this.MainWindow_FormClosing);
             this.Load += new EventHandler(this.MainWindow_Load);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
