@@ -1,6 +1,4 @@
 namespace LabeledTextBox {
-    using System;
-
     public static class StringExtensions {
         public static string FirstLetterToUpperInvariant(this string source) {
             if (!string.IsNullOrEmpty(source)) {
