@@ -563,7 +563,7 @@ namespace SortingNotepad
         private void firstLetterOnLineCapitalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string[] lines = this.textBox.Lines;
-            Parallel.For(0, this.textBox.Lines.Length, index => {
+            Parallel.For(0, lines.Length, index => {
                 char[] charArray = lines[index].ToCharArray();
                 bool found = false;
                 for (int charIndex = 0; charIndex < charArray.Length; ++charIndex)
